@@ -194,7 +194,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("GDI");
 			regkey = regkey.CreateSubKey("Glyphcache");
-			regkey.SetValue("limit","00002000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("limit",0x00002000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 
@@ -289,7 +289,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00020409", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00020409, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 
@@ -316,7 +316,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Bluetooth");
 			regkey = regkey.CreateSubKey("A2DP");
 			regkey = regkey.CreateSubKey("Settings");
-			regkey.SetValue("BitPool","00000030", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("BitPool",0x00000030, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 
@@ -621,7 +621,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00000010", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00000010, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -632,7 +632,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00000020", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00000020, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -643,7 +643,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00000040", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00000040, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -654,7 +654,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00000080", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00000080, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -665,7 +665,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00000100", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00000100, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -676,7 +676,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00000200", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00000200, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -687,7 +687,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00000400", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00000400, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -698,7 +698,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00000800", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00000800, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -709,7 +709,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00001000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00001000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -720,7 +720,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00002000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00002000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -731,7 +731,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("FATFS");
-			regkey.SetValue("CacheSize","00004000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("CacheSize",0x00004000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			}
@@ -751,19 +751,6 @@ namespace YouTool
 		}
 		public void Savedx2()
 		{
-			if (dx2.SelectedIndex == 0)
-			{
-			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine;
-			regkey = regkey.CreateSubKey("Software");
-			regkey = regkey.CreateSubKey("Microsoft");
-			regkey = regkey.CreateSubKey("Bluetooth");
-			regkey = regkey.CreateSubKey("A2DP");
-			regkey = regkey.CreateSubKey("Settings");
-			regkey.SetValue("SampleRate","0000BB80", Microsoft.Win32.RegistryValueKind.DWord);
-			regkey.Flush();
-			}
-			else
-			{
 			if (dx2.SelectedIndex == 1)
 			{
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine;
@@ -772,7 +759,20 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Bluetooth");
 			regkey = regkey.CreateSubKey("A2DP");
 			regkey = regkey.CreateSubKey("Settings");
-			regkey.SetValue("SampleRate","0000AC44", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("SampleRate",0x0000BB80, Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.Flush();
+			}
+			else
+			{
+			if (dx2.SelectedIndex == 2)
+			{
+			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine;
+			regkey = regkey.CreateSubKey("Software");
+			regkey = regkey.CreateSubKey("Microsoft");
+			regkey = regkey.CreateSubKey("Bluetooth");
+			regkey = regkey.CreateSubKey("A2DP");
+			regkey = regkey.CreateSubKey("Settings");
+			regkey.SetValue("SampleRate",0x0000AC44, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			}
@@ -846,7 +846,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00000010", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00000010, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -858,7 +858,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00000020", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00000020, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -870,7 +870,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00000040", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00000040, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -882,7 +882,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00000080", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00000080, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -894,7 +894,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00000100", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00000100, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -906,7 +906,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00000200", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00000200, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -918,7 +918,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00000400", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00000400, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -930,7 +930,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00000800", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00000800, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -942,7 +942,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00001000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00001000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -954,7 +954,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00002000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00002000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -966,7 +966,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00004000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00004000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -978,7 +978,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00008000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00008000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -990,7 +990,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00010000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00010000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1002,7 +1002,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("StorageManager");
 			regkey = regkey.CreateSubKey("Filters");
 			regkey = regkey.CreateSubKey("fsreplxfilt");
-			regkey.SetValue("ReplStoreCacheSize","00020000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("ReplStoreCacheSize",0x00020000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			}
@@ -1076,7 +1076,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("GDI");
 			regkey = regkey.CreateSubKey("Glyphcache");
-			regkey.SetValue("limit","00000400", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("limit",0x00000400, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1087,7 +1087,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("GDI");
 			regkey = regkey.CreateSubKey("Glyphcache");
-			regkey.SetValue("limit","00000800", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("limit",0x00000800, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1098,7 +1098,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("GDI");
 			regkey = regkey.CreateSubKey("Glyphcache");
-			regkey.SetValue("limit","00001000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("limit",0x00001000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1109,7 +1109,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("GDI");
 			regkey = regkey.CreateSubKey("Glyphcache");
-			regkey.SetValue("limit","00002000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("limit",0x00002000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1120,7 +1120,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("GDI");
 			regkey = regkey.CreateSubKey("Glyphcache");
-			regkey.SetValue("limit","00004000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("limit",0x00004000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1131,7 +1131,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("GDI");
 			regkey = regkey.CreateSubKey("Glyphcache");
-			regkey.SetValue("limit","00008000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("limit",0x00008000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1142,7 +1142,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("GDI");
 			regkey = regkey.CreateSubKey("Glyphcache");
-			regkey.SetValue("limit","00010000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("limit",0x00010000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1153,7 +1153,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("System");
 			regkey = regkey.CreateSubKey("GDI");
 			regkey = regkey.CreateSubKey("Glyphcache");
-			regkey.SetValue("limit","00020000", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("limit",0x00020000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			}
@@ -1245,7 +1245,7 @@ namespace YouTool
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
 			regkey = regkey.CreateSubKey("ControlPanel");
 			regkey = regkey.CreateSubKey("Backlight");
-			regkey.SetValue("QKeyLedTimeout","0000000A", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("QKeyLedTimeout",0x0000000A, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1255,7 +1255,7 @@ namespace YouTool
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
 			regkey = regkey.CreateSubKey("ControlPanel");
 			regkey = regkey.CreateSubKey("Backlight");
-			regkey.SetValue("QKeyLedTimeout","0000000F", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("QKeyLedTimeout",0x0000000F, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1265,7 +1265,7 @@ namespace YouTool
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
 			regkey = regkey.CreateSubKey("ControlPanel");
 			regkey = regkey.CreateSubKey("Backlight");
-			regkey.SetValue("QKeyLedTimeout","0000001E", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("QKeyLedTimeout",0x0000001E, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1275,7 +1275,7 @@ namespace YouTool
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
 			regkey = regkey.CreateSubKey("ControlPanel");
 			regkey = regkey.CreateSubKey("Backlight");
-			regkey.SetValue("QKeyLedTimeout","0000003C", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("QKeyLedTimeout",0x0000003C, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1285,7 +1285,7 @@ namespace YouTool
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
 			regkey = regkey.CreateSubKey("ControlPanel");
 			regkey = regkey.CreateSubKey("Backlight");
-			regkey.SetValue("QKeyLedTimeout","00000078", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("QKeyLedTimeout",0x00000078, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1295,7 +1295,7 @@ namespace YouTool
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
 			regkey = regkey.CreateSubKey("ControlPanel");
 			regkey = regkey.CreateSubKey("Backlight");
-			regkey.SetValue("QKeyLedTimeout","0000012C", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("QKeyLedTimeout",0x0000012C, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1305,7 +1305,7 @@ namespace YouTool
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
 			regkey = regkey.CreateSubKey("ControlPanel");
 			regkey = regkey.CreateSubKey("Backlight");
-			regkey.SetValue("QKeyLedTimeout","00000258", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("QKeyLedTimeout",0x00000258, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			}
@@ -1370,7 +1370,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00020404", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00020404, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1381,7 +1381,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00020407", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00020407, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1392,7 +1392,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00020408", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00020408, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1403,7 +1403,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00020409", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00020409, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1414,7 +1414,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","0002040A", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x0002040A, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1425,7 +1425,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","0002040C", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x0002040C, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1436,7 +1436,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00020410", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00020410, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1447,7 +1447,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00020414", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00020414, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1458,7 +1458,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00020419", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00020419, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1469,7 +1469,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00030411", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00030411, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1480,7 +1480,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Software");
 			regkey = regkey.CreateSubKey("OEM");
 			regkey = regkey.CreateSubKey("Qwerty");
-			regkey.SetValue("Layout","00040409", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("Layout",0x00040409, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			}
@@ -1504,7 +1504,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Bluetooth");
 			regkey = regkey.CreateSubKey("A2DP");
 			regkey = regkey.CreateSubKey("Settings");
-			regkey.SetValue("BitPool","0000004C", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("BitPool",0x0000004C, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1517,7 +1517,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Bluetooth");
 			regkey = regkey.CreateSubKey("A2DP");
 			regkey = regkey.CreateSubKey("Settings");
-			regkey.SetValue("BitPool","00000046", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("BitPool",0x00000046, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1530,7 +1530,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Bluetooth");
 			regkey = regkey.CreateSubKey("A2DP");
 			regkey = regkey.CreateSubKey("Settings");
-			regkey.SetValue("BitPool","00000040", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("BitPool",0x00000040, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1543,7 +1543,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Bluetooth");
 			regkey = regkey.CreateSubKey("A2DP");
 			regkey = regkey.CreateSubKey("Settings");
-			regkey.SetValue("BitPool","00000030", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("BitPool",0x00000030, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			else
@@ -1556,7 +1556,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Bluetooth");
 			regkey = regkey.CreateSubKey("A2DP");
 			regkey = regkey.CreateSubKey("Settings");
-			regkey.SetValue("BitPool","0000001E", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("BitPool",0x0000001E, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 			}
