@@ -879,7 +879,7 @@ namespace YouTool
 				LM = LM.OpenSubKey("Software", true); 
 				LM = LM.OpenSubKey("Apps", true); 
 				LM = LM.OpenSubKey("Microsoft Application Installer", true); 
-				if(LM.GetValue("fAskOptions").ToString() == "0")
+				if(LM.GetValue("fAskOptions").ToString() == "1")
 				{
 					PB11.Checked = false;
 				}
