@@ -1,0 +1,95 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace YouTool.Tests
+{
+	public class ZJMTests : UI
+	{
+		// Job 1: the main window opens with its menus, writes the default language, and opens each screen on that fresh registry.
+		[Fact]
+		public void StartOpensTheMainWindowAndItsScreens()
+		{
+			Assert.True(Main.Visible);
+			Assert.Equal(new[] { "菜单", "事件" }, Main.Menu.MenuItems.Cast<MenuItem>().Select(item => item.Text));
+			Assert.Equal("4", Read(Registry.LocalMachine, @"Software\DALVOTEC.Com", "LNG"));
+			Assert.Equal("啟用設置", OpenFromMain("QY").Text);
+			Assert.Equal("屏蔽設置", OpenFromMain("PB").Text);
+			Assert.Equal(16, Find<ComboBox>(OpenFromMain("TJ"), "dx1").Items.Count);
+			Assert.Equal(new[] { "ZJM", "QY", "PB", "TJ" }, Names());
+		}
+
+		// Job 8: 更多设置 opens each other screen and closes the current one; 返回主界面 leaves the main window.
+		[Fact]
+		public void ScreensMoveToEachOtherAndBackToTheMainWindow()
+		{
+			Form qy = OpenFromMain("QY");
+			Click(qy, 0, 2, 1);
+			Assert.Equal(new[] { "ZJM", "PB" }, Names());
+			Click(Application.OpenForms["PB"], 0, 2, 2);
+			Assert.Equal(new[] { "ZJM", "TJ" }, Names());
+			Click(Application.OpenForms["TJ"], 0, 2, 0);
+			Assert.Equal(new[] { "ZJM", "QY" }, Names());
+			Click(Application.OpenForms["QY"], 0, 2, 2);
+			Click(Application.OpenForms["TJ"], 0, 2, 1);
+			Click(Application.OpenForms["PB"], 0, 2, 0);
+			Assert.Equal(new[] { "ZJM", "QY" }, Names());
+			Click(Application.OpenForms["QY"], Back);
+			Assert.Equal(new[] { "ZJM" }, Names());
+			foreach (string screen in new[] { "PB", "TJ" })
+			{
+				Click(OpenFromMain(screen), Back);
+				Assert.Equal(new[] { "ZJM" }, Names());
+			}
+		}
+
+		// Job 10: 退出程式 ends the program: Application.Exit closes every window.
+		[Fact]
+		public void ExitClosesEveryWindow()
+		{
+			Click(Main, 1, 0);
+			Assert.Empty(Names());
+			foreach (string screen in Screens)
+			{
+				new ZJM().Show();
+				Click(OpenFromMain(screen), Exit);
+				Assert.Empty(Names());
+			}
+		}
+
+		// Job 11: 关于软件 opens ABOUT from the main window, and from each screen in its place.
+		[Fact]
+		public void AboutOpensFromTheMainWindowAndEveryScreen()
+		{
+			Click(Main, 1, 2);
+			Label label = Find<Label>(Application.OpenForms["ABOUT"], "label1");
+			Assert.Contains(typeof(ZJM).Assembly.GetName().Version.ToString(), label.Text);
+			Assert.Contains("DALVOTEC.Com", label.Text);
+			Application.OpenForms["ABOUT"].Close();
+			foreach (string screen in Screens)
+			{
+				Click(OpenFromMain(screen), About);
+				Assert.Equal(new[] { "ZJM", "ABOUT" }, Names());
+				Application.OpenForms["ABOUT"].Close();
+			}
+		}
+
+		// Job 13, on the test run's 480x640 screen: each screen takes the VGAS positions on load and again on resize.
+		[Fact]
+		public void ScreensTakeTheVGASLayoutOnLoadAndResize()
+		{
+			Assert.Equal(new Size(480, 640), Screen.PrimaryScreen.Bounds.Size);
+			foreach (object[] at in new[] { new object[] { "QY", "QY16", new Point(250, 262) }, new object[] { "PB", "PB10", new Point(250, 151) }, new object[] { "TJ", "dx2", new Point(270, 3) } })
+			{
+				Form form = OpenFromMain((string)at[0]);
+				Control control = form.Controls[(string)at[1]];
+				Assert.Equal(at[2], control.Location);
+				control.Location = Point.Empty;
+				form.Width += 10;
+				Assert.Equal(at[2], control.Location);
+			}
+		}
+	}
+}
