@@ -59,6 +59,18 @@ namespace YouTool.Tests
 			}
 		}
 
+		// Job 9: 重启设备 reaches the device's ExitWindowsEx (the stand-in in stubs/) from each screen, which stays open.
+		[Fact]
+		public void RestartReachesTheDeviceFromEveryScreen()
+		{
+			foreach (string screen in Screens)
+			{
+				Click(OpenFromMain(screen), Restart);
+				Assert.Equal(new[] { "ZJM", screen }, Names());
+				Click(Application.OpenForms[screen], Back);
+			}
+		}
+
 		// Job 11: 关于软件 opens ABOUT from the main window, and from each screen in its place.
 		[Fact]
 		public void AboutOpensFromTheMainWindowAndEveryScreen()
