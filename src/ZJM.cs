@@ -18,6 +18,10 @@ namespace YouTool
 		private System.Windows.Forms.MenuItem menuItem6;
 		private System.Windows.Forms.MenuItem menuItem7;
 		private System.Windows.Forms.MenuItem menuItem8;
+		private System.Windows.Forms.MenuItem menuItem9;
+		private System.Windows.Forms.MenuItem menuItem10;
+		private System.Windows.Forms.MenuItem menuItem11;
+		private System.Windows.Forms.MenuItem menuItem12;
 		private System.ComponentModel.IContainer components = null;
 
 		protected override void Dispose( bool disposing )
@@ -40,6 +44,10 @@ namespace YouTool
 			this.menuItem6 = new System.Windows.Forms.MenuItem();
 			this.menuItem7 = new System.Windows.Forms.MenuItem();
 			this.menuItem8 = new System.Windows.Forms.MenuItem();
+			this.menuItem9 = new System.Windows.Forms.MenuItem();
+			this.menuItem10 = new System.Windows.Forms.MenuItem();
+			this.menuItem11 = new System.Windows.Forms.MenuItem();
+			this.menuItem12 = new System.Windows.Forms.MenuItem();
 			this.SuspendLayout();
 			// 
 			// mainMenu1
@@ -52,6 +60,7 @@ namespace YouTool
 			this.menuItem1.MenuItems.Add(this.menuItem2);
 			this.menuItem1.MenuItems.Add(this.menuItem3);
 			this.menuItem1.MenuItems.Add(this.menuItem4);
+			this.menuItem1.MenuItems.Add(this.menuItem9);
 			this.menuItem1.Text = "菜单";
 			// 
 			// menuItem2
@@ -68,6 +77,28 @@ namespace YouTool
 			// 
 			this.menuItem4.Text = "调节设置(&T)";
 			this.menuItem4.Click += new System.EventHandler(this.menuItem4_Click);
+			// 
+			// menuItem9
+			// 
+			this.menuItem9.MenuItems.Add(this.menuItem10);
+			this.menuItem9.MenuItems.Add(this.menuItem11);
+			this.menuItem9.MenuItems.Add(this.menuItem12);
+			this.menuItem9.Text = "语言";
+			// 
+			// menuItem10
+			// 
+			this.menuItem10.Text = "简体中文";
+			this.menuItem10.Click += new System.EventHandler(this.menuItem10_Click);
+			// 
+			// menuItem11
+			// 
+			this.menuItem11.Text = "繁體中文";
+			this.menuItem11.Click += new System.EventHandler(this.menuItem11_Click);
+			// 
+			// menuItem12
+			// 
+			this.menuItem12.Text = "English";
+			this.menuItem12.Click += new System.EventHandler(this.menuItem12_Click);
 			// 
 			// menuItem5
 			// 
@@ -144,6 +175,24 @@ namespace YouTool
 			new ABOUT().Show();
 		}
 
+		private void menuItem10_Click(object sender, System.EventArgs e)
+		{
+			SaveLNG("2");
+			GetLNG();
+		}
+
+		private void menuItem11_Click(object sender, System.EventArgs e)
+		{
+			SaveLNG("4");
+			GetLNG();
+		}
+
+		private void menuItem12_Click(object sender, System.EventArgs e)
+		{
+			SaveLNG("6");
+			GetLNG();
+		}
+
 		protected void GetLNG()
 		{
 			try
@@ -160,14 +209,14 @@ namespace YouTool
 			}
 			catch
 			{
-				SaveLNG();
+				SaveLNG("4");
 			}
 		}
 
-		public void SaveLNG()
+		public void SaveLNG(string LNG)
 		{
 			RegistryKey key=Registry.LocalMachine.CreateSubKey(@"Software\DALVOTEC.Com");
-			key.SetValue("LNG","4",RegistryValueKind.DWord);
+			key.SetValue("LNG",LNG,RegistryValueKind.DWord);
 			key.Flush();
 		}
 
@@ -177,6 +226,7 @@ namespace YouTool
 			menuItem2.Text="启用设置(&Q)";
 			menuItem3.Text="屏蔽设置(&P)";
 			menuItem4.Text="调节设置(&T)";
+			menuItem9.Text="语言";
 			menuItem5.Text="事件";
 			menuItem6.Text="退出程式(&E)";
 			menuItem8.Text="关于软件(&A)";
@@ -188,6 +238,7 @@ namespace YouTool
 			menuItem2.Text="啟用設置(&Q)";
 			menuItem3.Text="屏蔽設置(&P)";
 			menuItem4.Text="調節設置(&T)";
+			menuItem9.Text="語言";
 			menuItem5.Text="事件";
 			menuItem6.Text="退出程式(&E)";
 			menuItem8.Text="關於軟體(&A)";
@@ -199,6 +250,7 @@ namespace YouTool
 			menuItem2.Text="Enable setting(&Q)";
 			menuItem3.Text="Shield Set(&P)";
 			menuItem4.Text="Conditioning set(&T)";
+			menuItem9.Text="Language";
 			menuItem5.Text="Event";
 			menuItem6.Text="Exit (&E)";
 			menuItem8.Text="About (&A)";

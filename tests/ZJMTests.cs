@@ -88,6 +88,34 @@ namespace YouTool.Tests
 			}
 		}
 
+		// Job 12: 语言 in the main window writes LNG and shows the main window in that language at once;
+		// the screens opened after it, and the main window of the next start, show themselves in it too.
+		[Fact]
+		public void LanguageChosenInTheMainWindowHoldsForEveryScreenAndTheNextStart()
+		{
+			object[][] languages =
+			{
+				new object[] { "2", "菜单", "启用设置", "屏蔽设置", "文件缓存" },
+				new object[] { "4", "菜單", "啟用設置", "屏蔽設置", "文件緩存" },
+				new object[] { "6", "Menu", "enable the setting", "mask set", "file cache" },
+			};
+			for (int i = 0; i < languages.Length; i++)
+			{
+				Click(Main, 0, 3, i);
+				Assert.Equal(languages[i][0], Read(Registry.LocalMachine, @"Software\DALVOTEC.Com", "LNG"));
+				Assert.Equal(languages[i][1], Main.Menu.MenuItems[0].Text);
+				Assert.Equal(languages[i][2], OpenFromMain("QY").Text);
+				Assert.Equal(languages[i][3], OpenFromMain("PB").Text);
+				Assert.Equal(languages[i][4], Find<ComboBox>(OpenFromMain("TJ"), "dx1").Items[0]);
+				ZJM next = new ZJM();
+				next.Show();
+				Assert.Equal(languages[i][1], next.Menu.MenuItems[0].Text);
+				next.Close();
+				foreach (string screen in Screens)
+					Application.OpenForms[screen].Close();
+			}
+		}
+
 		// Job 13, on the test run's 480x640 screen: each screen takes the VGAS positions on load and again on resize.
 		[Fact]
 		public void ScreensTakeTheVGASLayoutOnLoadAndResize()
