@@ -51,10 +51,12 @@ namespace YouTool.Tests
 		{
 			Click(Main, 1, 0);
 			Assert.Empty(Names());
-			foreach (string screen in Screens)
+			for (int i = 0; i < Screens.Length; i++)
 			{
-				new ZJM().Show();
-				Click(OpenFromMain(screen), Exit);
+				ZJM next = new ZJM();
+				next.Show();
+				Click(next, 0, i);
+				Click(Application.OpenForms[Screens[i]], Exit);
 				Assert.Empty(Names());
 			}
 		}
