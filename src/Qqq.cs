@@ -2221,11 +2221,11 @@ namespace YouTool
 			regkey = regkey.OpenSubKey("Software");
 			regkey = regkey.OpenSubKey("DALVOTEC.Com");
 			if(regkey.GetValue("LNG").ToString()=="2"){SCLNG();}
-			if(regkey.GetValue("LNG").ToString()=="4"){HKLNG();}
+			if(regkey.GetValue("LNG").ToString()!="2"&&regkey.GetValue("LNG").ToString()!="6"){HKLNG();}
 			if(regkey.GetValue("LNG").ToString()=="6"){ENLNG();}
 			}
 			catch
-			{SaveLNG();}
+			{SaveLNG();HKLNG();}
 		}
 		public void SaveLNG()
 		{

@@ -63,6 +63,21 @@ namespace YouTool.Tests
 			Assert.Equal("8KB（默認）", Find<ComboBox>(tj, "dx5").SelectedItem);
 		}
 
+		// Job 12: a language value that is missing, or not 2, 4 or 6, still fills the lists in the default language.
+		[Fact]
+		public void MissingOrUnknownLanguageStillFillsTheLists()
+		{
+			foreach (string value in new[] { null, "5" })
+			{
+				using (RegistryKey key = LM.CreateSubKey(@"Software\DALVOTEC.Com"))
+					if (value == null) key.DeleteValue("LNG"); else key.SetValue("LNG", value, RegistryValueKind.DWord);
+				Form tj = OpenFromMain("TJ");
+				Assert.Equal("8KB（默認）", Find<ComboBox>(tj, "dx5").Items[4]);
+				Assert.Equal(value ?? "4", Read(LM, @"Software\DALVOTEC.Com", "LNG"));
+				Click(tj, Back);
+			}
+		}
+
 		[Fact]
 		public void RecommendedSetsTheRecommendedEntries()
 		{
