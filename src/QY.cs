@@ -354,7 +354,7 @@ namespace YouTool
 				this.MinimizeBox = false;
 				this.Name = "QY";
 				this.Text = "启用设置";
-				this.Load += new System.EventHandler(this.Form1_Load);
+				this.Load += new System.EventHandler(this.QY_Load);
 				this.Resize += new System.EventHandler(this.QY_Resize);
 				this.ResumeLayout(false);
 
@@ -839,7 +839,7 @@ namespace YouTool
 		#endregion
 	
 
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void QY_Load(object sender, System.EventArgs e)
 		{
 			GetLNG();
 			GetQY1();
