@@ -584,48 +584,45 @@ namespace YouTool
 				key.SetValue("DisablePowerManagement",QYDisablePowerManagement); 
 				key.Flush();
 
-				RegistryKey keey=localKey.CreateSubKey(@"Drivers");
-				keey=keey.CreateSubKey(@"SDCARD");
-				keey=keey.CreateSubKey(@"ClientDrivers");
-				keey=keey.CreateSubKey(@"Class");
-				keey=keey.CreateSubKey(@"NAND_Class");
-				keey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
-				keey.Flush();
+				RegistryKey nandKey=localKey.CreateSubKey(@"Drivers");
+				nandKey=nandKey.CreateSubKey(@"SDCARD");
+				nandKey=nandKey.CreateSubKey(@"ClientDrivers");
+				nandKey=nandKey.CreateSubKey(@"Class");
+				nandKey=nandKey.CreateSubKey(@"NAND_Class");
+				nandKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
+				nandKey.Flush();
 
-				RegistryKey laocey=Registry.LocalMachine;
-				keey=localKey.CreateSubKey(@"Drivers");
-				keey=keey.CreateSubKey(@"SDCARD");
-				keey=keey.CreateSubKey(@"ClientDrivers");
-				keey=keey.CreateSubKey(@"Class");
-				laocey=keey.CreateSubKey(@"SIM_Class");
-				laocey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
-				laocey.Flush();
+				RegistryKey simKey=localKey.CreateSubKey(@"Drivers");
+				simKey=simKey.CreateSubKey(@"SDCARD");
+				simKey=simKey.CreateSubKey(@"ClientDrivers");
+				simKey=simKey.CreateSubKey(@"Class");
+				simKey=simKey.CreateSubKey(@"SIM_Class");
+				simKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
+				simKey.Flush();
 				//Comm\AsyncMac1\Parms
-				RegistryKey ecey=Registry.LocalMachine;
-				RegistryKey wi=ecey.CreateSubKey(@"Comm");
-				wi=wi.CreateSubKey(@"AsyncMac1");
-				wi=wi.CreateSubKey(@"Parms");
-				wi.SetValue("DisablePowerManagement",QYDisablePowerManagement);
-				wi.Flush();
+				RegistryKey asyncMacKey=localKey.CreateSubKey(@"Comm");
+				asyncMacKey=asyncMacKey.CreateSubKey(@"AsyncMac1");
+				asyncMacKey=asyncMacKey.CreateSubKey(@"Parms");
+				asyncMacKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
+				asyncMacKey.Flush();
 				//Comm\Irsir1\Parms
-				RegistryKey coey=Registry.LocalMachine;
-				RegistryKey da=coey.CreateSubKey(@"Comm");
-				da=da.CreateSubKey(@"Irsir1");
-				da=da.CreateSubKey(@"Parms");
-				da.SetValue("DisablePowerManagement",QYDisablePowerManagement);
-				da.Flush();
+				RegistryKey irsirKey=localKey.CreateSubKey(@"Comm");
+				irsirKey=irsirKey.CreateSubKey(@"Irsir1");
+				irsirKey=irsirKey.CreateSubKey(@"Parms");
+				irsirKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
+				irsirKey.Flush();
 
-				RegistryKey pi=localKey.CreateSubKey(@"Comm");
-				pi=pi.CreateSubKey(@"PPTP1");
-				pi=pi.CreateSubKey(@"Parms");
-				pi.SetValue("DisablePowerManagement",QYDisablePowerManagement);
-				pi.Flush();
+				RegistryKey pptpKey=localKey.CreateSubKey(@"Comm");
+				pptpKey=pptpKey.CreateSubKey(@"PPTP1");
+				pptpKey=pptpKey.CreateSubKey(@"Parms");
+				pptpKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
+				pptpKey.Flush();
 
-				RegistryKey wt=localKey.CreateSubKey(@"Comm");
-				wt=wt.CreateSubKey(@"L2TP1");
-				wt=wt.CreateSubKey(@"Parms");
-				wt.SetValue("DisablePowerManagement",QYDisablePowerManagement);
-				wt.Flush();
+				RegistryKey l2tpKey=localKey.CreateSubKey(@"Comm");
+				l2tpKey=l2tpKey.CreateSubKey(@"L2TP1");
+				l2tpKey=l2tpKey.CreateSubKey(@"Parms");
+				l2tpKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
+				l2tpKey.Flush();
 			}
 
 		}
@@ -886,8 +883,7 @@ namespace YouTool
 				RegistryKey key=localKey.OpenSubKey(@"Software",true);
 				key=key.OpenSubKey(@"OEM",true);
 				key=key.OpenSubKey(@"PhoneSetting",true);
-				string getString=key.GetValue("ShowTtyPage").ToString();
-				if (getString=="0")
+				if (key.GetValue("ShowTtyPage").ToString()=="0")
 				{
 					QY1.Checked=false; 
 				}
@@ -980,8 +976,7 @@ namespace YouTool
 				RegistryKey key=localKey.OpenSubKey(@"Software",true);
 				key=key.OpenSubKey(@"OEM",true);
 				key=key.OpenSubKey(@"PhoneSetting",true);
-				string getString=key.GetValue("ShowPIN2Page").ToString();
-				if (getString=="0")
+				if (key.GetValue("ShowPIN2Page").ToString()=="0")
 				{
 					QY5.Checked=false; 
 				}
