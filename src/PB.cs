@@ -309,9 +309,9 @@ namespace YouTool
 
 		private void menuItem14_Click(object sender, System.EventArgs e)
 		{
-			Form ABOUT = new YouTool.ABOUT();
+			Form aboutForm = new ABOUT();
 			this.Close();
-			ABOUT.Show();	
+			aboutForm.Show();	
 		}
 
 		private void menuItem6_Click(object sender, System.EventArgs e)
@@ -321,16 +321,16 @@ namespace YouTool
 
 		private void menuItem7_Click(object sender, System.EventArgs e)
 		{
-			Form QY = new YouTool.QY();
+			Form qyForm = new QY();
 			this.Close();
-			QY.Show();	
+			qyForm.Show();	
 		}
 
 		private void menuItem9_Click(object sender, System.EventArgs e)
 		{
-			Form TJ = new YouTool.TJ();
+			Form tjForm = new TJ();
 			this.Close();
-			TJ.Show();		
+			tjForm.Show();		
 		}
 
 		private void menuItem2_Click(object sender, System.EventArgs e)

@@ -1585,16 +1585,16 @@ namespace YouTool
 
 		private void menuItem7_Click(object sender, System.EventArgs e)
 		{
-			Form frm2= new QY();
+			Form qyForm= new QY();
 			Close();
-			frm2.Show();
+			qyForm.Show();
 		}
 
 		private void menuItem8_Click(object sender, System.EventArgs e)
 		{
-			Form frm2= new PB();
+			Form pbForm= new PB();
 			Close();
-			frm2.Show();
+			pbForm.Show();
 		}
 
 		public static void RootWindows()
@@ -1613,9 +1613,9 @@ namespace YouTool
 
 		private void menuItem14_Click(object sender, System.EventArgs e)
 		{
-			Form frm2= new ABOUT();
+			Form aboutForm= new ABOUT();
 			Close();
-			frm2.Show();
+			aboutForm.Show();
 		}
 		public void VGAS()
 		{
