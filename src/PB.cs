@@ -489,16 +489,16 @@ namespace YouTool
 		{
 			if(PB8.Enabled == true)
 			{
-				int obex_Wireless;
-				obex_Wireless = 1;
+				int Power;
+				Power = 1;
 				if(PB8.Checked == true)
 				{
-				obex_Wireless = 0;
+				Power = 0;
 				}
 				var Power_value = Registry.LocalMachine;
 				Power_value = Power_value.CreateSubKey ("Services");
 				Power_value = Power_value.CreateSubKey("Power");
-				Power_value.SetValue("ShowIcon",obex_Wireless,RegistryValueKind.DWord);//設定成數字
+				Power_value.SetValue("ShowIcon",Power,RegistryValueKind.DWord);//設定成數字
 				Power_value.Flush();
 			}
 		}
@@ -541,18 +541,18 @@ namespace YouTool
 		{
 			if(PB11.Enabled == true)
 			{
-				int WP;
-				WP = 1;
+				int AskOptions;
+				AskOptions = 1;
 				if(PB11.Checked == true)
 				{
-				WP = 0;
+				AskOptions = 0;
 				}
-				var WP_value = Registry.LocalMachine;
-				WP_value = WP_value.CreateSubKey ("Software");
-				WP_value = WP_value.CreateSubKey("Apps");
-				WP_value = WP_value.CreateSubKey("Microsoft Application Installer");
-				WP_value.SetValue("fAskOptions",WP,RegistryValueKind.DWord);//設定成數字
-				WP_value.Flush();
+				var AskOptions_value = Registry.LocalMachine;
+				AskOptions_value = AskOptions_value.CreateSubKey ("Software");
+				AskOptions_value = AskOptions_value.CreateSubKey("Apps");
+				AskOptions_value = AskOptions_value.CreateSubKey("Microsoft Application Installer");
+				AskOptions_value.SetValue("fAskOptions",AskOptions,RegistryValueKind.DWord);//設定成數字
+				AskOptions_value.Flush();
 			}
 		}
 
