@@ -63,7 +63,7 @@ namespace YouTool.Tests
 			Assert.Equal("8KB（默認）", Find<ComboBox>(tj, "dx5").SelectedItem);
 		}
 
-		// Job 12: a language value that is missing, or not 2, 4 or 6, still fills the lists in the default language.
+		// A language value that is missing, or not 2, 4 or 6, still fills the lists in the default language.
 		[Fact]
 		public void MissingOrUnknownLanguageStillFillsTheLists()
 		{

@@ -71,7 +71,7 @@ namespace YouTool.Tests
 				return opened == null ? null : opened.GetValue(name)?.ToString();
 		}
 
-		// Job 2 and 4: a missing value is written from its box's state on open; 保存设置 writes every box,
+		// A missing value is written from its box's state on open; 保存设置 writes every box,
 		// says so in label1, and the screen reopens with the boxes as saved, both checked and unchecked.
 		protected void SavesAndReopens(string screen, object[][] boxes)
 		{

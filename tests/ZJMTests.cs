@@ -8,7 +8,7 @@ namespace YouTool.Tests
 {
 	public class ZJMTests : UI
 	{
-		// Job 1: the main window opens with its menus, writes the default language, and opens each screen on that fresh registry.
+		// The main window opens with its menus, writes the default language, and opens each screen on that fresh registry.
 		[Fact]
 		public void StartOpensTheMainWindowAndItsScreens()
 		{
@@ -21,7 +21,7 @@ namespace YouTool.Tests
 			Assert.Equal(new[] { "ZJM", "QY", "PB", "TJ" }, Names());
 		}
 
-		// Job 8: 更多设置 opens each other screen and closes the current one; 返回主界面 leaves the main window.
+		// 更多设置 opens each other screen and closes the current one; 返回主界面 leaves the main window.
 		[Fact]
 		public void ScreensMoveToEachOtherAndBackToTheMainWindow()
 		{
@@ -45,7 +45,7 @@ namespace YouTool.Tests
 			}
 		}
 
-		// Job 10: 退出程式 ends the program: Application.Exit closes every window.
+		// 退出程式 ends the program: Application.Exit closes every window.
 		[Fact]
 		public void ExitClosesEveryWindow()
 		{
@@ -61,7 +61,7 @@ namespace YouTool.Tests
 			}
 		}
 
-		// Job 9: 重启设备 reaches the device's ExitWindowsEx (the stand-in in stubs/) from each screen, which stays open.
+		// 重启设备 reaches the device's ExitWindowsEx (the stand-in in stubs/) from each screen, which stays open.
 		[Fact]
 		public void RestartReachesTheDeviceFromEveryScreen()
 		{
@@ -73,7 +73,7 @@ namespace YouTool.Tests
 			}
 		}
 
-		// Job 11: 关于软件 opens ABOUT from the main window, and from each screen in its place.
+		// 关于软件 opens ABOUT from the main window, and from each screen in its place.
 		[Fact]
 		public void AboutOpensFromTheMainWindowAndEveryScreen()
 		{
@@ -90,7 +90,7 @@ namespace YouTool.Tests
 			}
 		}
 
-		// Job 12: 语言 in the main window writes LNG and shows the main window in that language at once;
+		// 语言 in the main window writes LNG and shows the main window in that language at once;
 		// the screens opened after it, and the main window of the next start, show themselves in it too.
 		[Fact]
 		public void LanguageChosenInTheMainWindowHoldsForEveryScreenAndTheNextStart()
@@ -118,7 +118,7 @@ namespace YouTool.Tests
 			}
 		}
 
-		// Job 13, on the test run's 480x640 screen: each screen takes the VGAS positions on load and again on resize.
+		// On the test run's 480x640 screen: each screen takes the VGAS positions on load and again on resize.
 		[Fact]
 		public void ScreensTakeTheVGASLayoutOnLoadAndResize()
 		{
