@@ -240,7 +240,7 @@ namespace YouTool
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
 			regkey = regkey.CreateSubKey("ControlPanel");
 			regkey = regkey.CreateSubKey("Backlight");
-			regkey.SetValue("QKeyLedTimeout","0", Microsoft.Win32.RegistryValueKind.DWord);
+			regkey.SetValue("QKeyLedTimeout",0x0000000A, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
 			}
 

@@ -42,7 +42,7 @@ namespace YouTool.Tests
 			}
 		}
 
-		// A fresh registry gets each list's default, read back on the next open as the list's own entry (QKeyLedTimeout 0 has none).
+		// A fresh registry gets each list's default, read back on the next open as the list's own entry.
 		[Fact]
 		public void FreshRegistryGetsTheDefaults()
 		{
@@ -51,7 +51,7 @@ namespace YouTool.Tests
 			{
 				new object[] { "dx1", "0", 1 }, new object[] { "dx2", "48000", 1 }, new object[] { "dx3", "0", 1 },
 				new object[] { "dx4", "0", 1 }, new object[] { "dx5", "8192", 4 }, new object[] { "dx6", "0", 1 },
-				new object[] { "dx7", "0", -1 }, new object[] { "dx8", "0", 1 }, new object[] { "dx9", "132105", 4 },
+				new object[] { "dx7", "10", 4 }, new object[] { "dx8", "0", 1 }, new object[] { "dx9", "132105", 4 },
 				new object[] { "dx10", "48", 4 },
 			};
 			for (int i = 0; i < Lists.Length; i++)
