@@ -584,6 +584,7 @@ namespace YouTool
 				catch
 			{
 				SaveLNG();
+				HKLNG();
 			}
 		}
 

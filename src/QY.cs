@@ -820,6 +820,7 @@ namespace YouTool
 			catch
 			{
 				SaveLNG();
+				HKLNG();
 			}
 		}
 

@@ -210,6 +210,7 @@ namespace YouTool
 			catch
 			{
 				SaveLNG("4");
+				HKLNG();
 			}
 		}
 

@@ -8,12 +8,12 @@ namespace YouTool.Tests
 {
 	public class ZJMTests : UI
 	{
-		// The main window opens with its menus, writes the default language, and opens each screen on that fresh registry.
+		// The main window opens with its menus in the default language it writes, and opens each screen on that fresh registry.
 		[Fact]
 		public void StartOpensTheMainWindowAndItsScreens()
 		{
 			Assert.True(Main.Visible);
-			Assert.Equal(new[] { "菜单", "事件" }, Main.Menu.MenuItems.Cast<MenuItem>().Select(item => item.Text));
+			Assert.Equal(new[] { "菜單", "事件" }, Main.Menu.MenuItems.Cast<MenuItem>().Select(item => item.Text));
 			Assert.Equal("4", Read(Registry.LocalMachine, @"Software\DALVOTEC.Com", "LNG"));
 			Assert.Equal("啟用設置", OpenFromMain("QY").Text);
 			Assert.Equal("屏蔽設置", OpenFromMain("PB").Text);
@@ -115,6 +115,19 @@ namespace YouTool.Tests
 				next.Close();
 				foreach (string screen in Screens)
 					Application.OpenForms[screen].Close();
+			}
+		}
+
+		// A language value missing when 启用设置 or 屏蔽设置 opens is written as 4, and the screen shows itself in it at once.
+		[Fact]
+		public void MissingLanguageShowsTheScreenInTheDefault()
+		{
+			foreach (string[] screen in new[] { new[] { "QY", "啟用設置" }, new[] { "PB", "屏蔽設置" } })
+			{
+				using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\DALVOTEC.Com"))
+					key.DeleteValue("LNG");
+				Assert.Equal(screen[1], OpenFromMain(screen[0]).Text);
+				Assert.Equal("4", Read(Registry.LocalMachine, @"Software\DALVOTEC.Com", "LNG"));
 			}
 		}
 
