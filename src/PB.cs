@@ -373,6 +373,7 @@ namespace YouTool
 				stk_value = stk_value.CreateSubKey("Stk_Service");
 				stk_value.SetValue("DLL",stk_實際檔路徑);  //更改設定值
 				stk_value.Flush();
+				stk_value.Close();
 			}
 		}
 		public void SavePB2()
@@ -391,6 +392,7 @@ namespace YouTool
 				obex_value = obex_value.CreateSubKey("Obex");
 				obex_value.SetValue("IsEnabled", obex_Wireless,RegistryValueKind.DWord);//設定成數字
 				obex_value.Flush();
+				obex_value.Close();
 			}
 		}
 
@@ -410,6 +412,7 @@ namespace YouTool
 				usb_value = usb_value.CreateSubKey("Battery");
 				usb_value.SetValue("EnableUSBCharging", USB,RegistryValueKind.DWord);//設定成數字
 				usb_value.Flush();
+				usb_value.Close();
 			}
 		}
 
@@ -428,6 +431,7 @@ namespace YouTool
 				Phone_value = Phone_value.CreateSubKey("Phone");
 				Phone_value.SetValue("AnyKey",Phone,RegistryValueKind.DWord);//設定成數字
 				Phone_value.Flush();
+				Phone_value.Close();
 			}
 		}
 		public void SavePB5()
@@ -446,6 +450,7 @@ namespace YouTool
 				EVDO_value = EVDO_value.CreateSubKey("PhoneSetting");
 				EVDO_value.SetValue("ShowUMTSBandPage",EVDO,RegistryValueKind.DWord);//設定成數字
 				EVDO_value.Flush();
+				EVDO_value.Close();
 			}
 		}
 
@@ -464,6 +469,7 @@ namespace YouTool
 				WirelessMgr_value = WirelessMgr_value.CreateSubKey("WirelessMgr");
 				WirelessMgr_value.SetValue("keep",WirelessMgr,RegistryValueKind.DWord);//設定成數字
 				WirelessMgr_value.Flush();
+				WirelessMgr_value.Close();
 			}
 		}
 
@@ -483,6 +489,7 @@ namespace YouTool
 				Menu_value = Menu_value.CreateSubKey("Menu");
 				Menu_value.SetValue("AniType",Menu,RegistryValueKind.DWord);//設定成數字
 				Menu_value.Flush();
+				Menu_value.Close();
 			}
 		}
 		public void SavePB8()
@@ -500,6 +507,7 @@ namespace YouTool
 				Power_value = Power_value.CreateSubKey("Power");
 				Power_value.SetValue("ShowIcon",Power,RegistryValueKind.DWord);//設定成數字
 				Power_value.Flush();
+				Power_value.Close();
 			}
 		}
 		public void SavePB9()
@@ -517,6 +525,7 @@ namespace YouTool
 				ANI_value = ANI_value.CreateSubKey("GWE");
 				ANI_value.SetValue("Animate",ANI,RegistryValueKind.DWord);//設定成數字
 				ANI_value.Flush();
+				ANI_value.Close();
 			}
 		}
 		public void SavePB10()
@@ -535,6 +544,7 @@ namespace YouTool
 				WP_value = WP_value.CreateSubKey("Policies");
 				WP_value.SetValue("0000101a",WP,RegistryValueKind.DWord);//設定成數字
 				WP_value.Flush();
+				WP_value.Close();
 			}
 		}
 		public void SavePB11()
@@ -553,6 +563,7 @@ namespace YouTool
 				AskOptions_value = AskOptions_value.CreateSubKey("Microsoft Application Installer");
 				AskOptions_value.SetValue("fAskOptions",AskOptions,RegistryValueKind.DWord);//設定成數字
 				AskOptions_value.Flush();
+				AskOptions_value.Close();
 			}
 		}
 
@@ -579,6 +590,7 @@ namespace YouTool
                        ENLNG();
 
                    }
+                   LM.Close();
 
 			}
 				catch
@@ -595,6 +607,7 @@ namespace YouTool
             RegistryKey KEY = HKLM.CreateSubKey("Software\\DALVOTEC.Com");
             KEY.SetValue("LNG", "4",RegistryValueKind.DWord);
             KEY.Flush();	
+            KEY.Close();
 		}
 
 		private void PB_Load(object sender, System.EventArgs e)
@@ -663,6 +676,7 @@ namespace YouTool
 				{
 					PB1.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{
@@ -686,6 +700,7 @@ namespace YouTool
 				{
 					PB2.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{
@@ -709,6 +724,7 @@ namespace YouTool
 				{
 					PB3.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{
@@ -731,6 +747,7 @@ namespace YouTool
 				{
 					PB4.Checked = true;
 				}
+				DIAL.Close();
 			}
 				catch
 			{
@@ -754,6 +771,7 @@ namespace YouTool
 				{
 					PB5.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{
@@ -775,6 +793,7 @@ namespace YouTool
 				{
 					PB6.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{
@@ -798,6 +817,7 @@ namespace YouTool
 				{
 					PB7.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{
@@ -820,6 +840,7 @@ namespace YouTool
 				{
 					PB8.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{
@@ -842,6 +863,7 @@ namespace YouTool
 				{
 					PB9.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{
@@ -865,6 +887,7 @@ namespace YouTool
 				{
 					PB10.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{
@@ -888,6 +911,7 @@ namespace YouTool
 				{
 					PB11.Checked = true;
 				}
+				LM.Close();
 			}
 				catch
 			{

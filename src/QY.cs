@@ -425,6 +425,7 @@ namespace YouTool
 					//键值
 					key.SetValue("ShowTtyPage",QYShowTtyPage,RegistryValueKind.DWord); 
 					key.Flush();
+					key.Close();
 				}
 			
 			}
@@ -446,6 +447,7 @@ namespace YouTool
 				//键值
 				key.SetValue("SMSNoSentMsg",QYSMSNoSentMsg,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 		}
@@ -467,6 +469,7 @@ namespace YouTool
 				//键值
 				key.SetValue("ObexServiceMask",QYObexServiceMask,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 		}
@@ -489,6 +492,7 @@ namespace YouTool
 				//键值
 				key.SetValue("SMSDeliveryNotify",QYSMSDeliveryNotify,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 
@@ -512,6 +516,7 @@ namespace YouTool
 				//键值
 				key.SetValue("ShowPIN2Page",QYShowPIN2Page,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 
 		}
@@ -535,6 +540,7 @@ namespace YouTool
 				//键值
 				key.SetValue("AlwaysUnloadDll",QYAlwaysUnloadDll,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 
 		
@@ -560,6 +566,7 @@ namespace YouTool
 				//键值
 				key.SetValue("EnableDifferGprsEdgeIcon",QYEnableDifferGprsEdgeIcon,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 		}
@@ -583,6 +590,7 @@ namespace YouTool
 				//键值
 				key.SetValue("DisablePowerManagement",QYDisablePowerManagement); 
 				key.Flush();
+				key.Close();
 
 				RegistryKey nandKey=localKey.CreateSubKey(@"Drivers");
 				nandKey=nandKey.CreateSubKey(@"SDCARD");
@@ -591,6 +599,7 @@ namespace YouTool
 				nandKey=nandKey.CreateSubKey(@"NAND_Class");
 				nandKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
 				nandKey.Flush();
+				nandKey.Close();
 
 				RegistryKey simKey=localKey.CreateSubKey(@"Drivers");
 				simKey=simKey.CreateSubKey(@"SDCARD");
@@ -599,30 +608,35 @@ namespace YouTool
 				simKey=simKey.CreateSubKey(@"SIM_Class");
 				simKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
 				simKey.Flush();
+				simKey.Close();
 				//Comm\AsyncMac1\Parms
 				RegistryKey asyncMacKey=localKey.CreateSubKey(@"Comm");
 				asyncMacKey=asyncMacKey.CreateSubKey(@"AsyncMac1");
 				asyncMacKey=asyncMacKey.CreateSubKey(@"Parms");
 				asyncMacKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
 				asyncMacKey.Flush();
+				asyncMacKey.Close();
 				//Comm\Irsir1\Parms
 				RegistryKey irsirKey=localKey.CreateSubKey(@"Comm");
 				irsirKey=irsirKey.CreateSubKey(@"Irsir1");
 				irsirKey=irsirKey.CreateSubKey(@"Parms");
 				irsirKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
 				irsirKey.Flush();
+				irsirKey.Close();
 
 				RegistryKey pptpKey=localKey.CreateSubKey(@"Comm");
 				pptpKey=pptpKey.CreateSubKey(@"PPTP1");
 				pptpKey=pptpKey.CreateSubKey(@"Parms");
 				pptpKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
 				pptpKey.Flush();
+				pptpKey.Close();
 
 				RegistryKey l2tpKey=localKey.CreateSubKey(@"Comm");
 				l2tpKey=l2tpKey.CreateSubKey(@"L2TP1");
 				l2tpKey=l2tpKey.CreateSubKey(@"Parms");
 				l2tpKey.SetValue("DisablePowerManagement",QYDisablePowerManagement);
 				l2tpKey.Flush();
+				l2tpKey.Close();
 			}
 
 		}
@@ -647,6 +661,7 @@ namespace YouTool
 				//键值
 				key.SetValue("SMSInboxThreadingDisabled",QYSMSInboxThreadingDisabled,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 			
@@ -669,6 +684,7 @@ namespace YouTool
 				//键值
 				key.SetValue("AutoDeviceLockEnable",QYAutoDeviceLockEnable,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 		}
@@ -690,6 +706,7 @@ namespace YouTool
 				//键值
 				key.SetValue("EnableHSDPAIcon",QYEnableHSDPAIcon,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 			
@@ -713,6 +730,7 @@ namespace YouTool
 				//键值
 				key.SetValue("ShowNITZPage",QYShowNITZPage,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 		}
@@ -735,6 +753,7 @@ namespace YouTool
 				//键值
 				key.SetValue("MountHidden",QYMountHidden,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 		}
@@ -757,6 +776,7 @@ namespace YouTool
 				//键值
 				key.SetValue("SMSUnicode",QYSMSUnicode,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 		}
@@ -777,6 +797,7 @@ namespace YouTool
 				//键值
 				key.SetValue("NITZEnable",QYNITZEnable,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 		}
@@ -796,6 +817,7 @@ namespace YouTool
 				//键值
 				key.SetValue("ShowSIM",QYShowSIM,RegistryValueKind.DWord); 
 				key.Flush();
+				key.Close();
 			}
 			
 		}
@@ -816,6 +838,7 @@ namespace YouTool
 				{ HKLNG();}
 				if(key.GetValue("LNG").ToString()=="6")
 				{ ENLNG();}
+				key.Close();
 			}
 			catch
 			{
@@ -833,6 +856,7 @@ namespace YouTool
 			//键值操作
 			key.SetValue("LNG","4",RegistryValueKind.DWord);
 			key.Flush();
+			key.Close();
 		}
 		#endregion
 	
@@ -892,6 +916,7 @@ namespace YouTool
 				{
 					QY1.Checked=true; 
 				}
+				key.Close();
 			}
 			catch
 			{
@@ -915,6 +940,7 @@ namespace YouTool
 				{
 					QY2.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -938,6 +964,7 @@ namespace YouTool
 				{
 					QY3.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -962,6 +989,7 @@ namespace YouTool
 				{
 					QY4.Checked=true; 
 				}
+				key.Close();
 			}
 			catch
 			{
@@ -985,6 +1013,7 @@ namespace YouTool
 				{
 					QY5.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1010,6 +1039,7 @@ namespace YouTool
 				{
 					QY6.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1033,6 +1063,7 @@ namespace YouTool
 				{
 					QY7.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1058,6 +1089,7 @@ namespace YouTool
 				{
 					QY8.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1083,6 +1115,7 @@ namespace YouTool
 				{
 					QY9.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1105,6 +1138,7 @@ namespace YouTool
 				{
 					QY10.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1128,6 +1162,7 @@ namespace YouTool
 				{
 					QY11.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1152,6 +1187,7 @@ namespace YouTool
 				{
 					QY12.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1176,6 +1212,7 @@ namespace YouTool
 				{
 					QY13.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1200,6 +1237,7 @@ namespace YouTool
 				{
 					QY14.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1222,6 +1260,7 @@ namespace YouTool
 				{
 					QY15.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{
@@ -1243,6 +1282,7 @@ namespace YouTool
 				{
 					QY16.Checked=true; 
 				}
+				key.Close();
 			}
 			catch 
 			{

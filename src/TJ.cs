@@ -79,6 +79,7 @@ namespace YouTool
 			if(regkey.GetValue("CacheSize").ToString()=="4096"){dx1.SelectedIndex=13;}
 			if(regkey.GetValue("CacheSize").ToString()=="8192"){dx1.SelectedIndex=14;}
 			if(regkey.GetValue("CacheSize").ToString()=="16384"){dx1.SelectedIndex=15;}
+			regkey.Close();
 			}
 			catch{dx1.SelectedIndex=0;
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine;
@@ -87,6 +88,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -101,6 +103,7 @@ namespace YouTool
 			regkey = regkey.OpenSubKey("Settings",true);
 			if(regkey.GetValue("SampleRate").ToString()=="48000"){dx2.SelectedIndex=1;}
 			if(regkey.GetValue("SampleRate").ToString()=="44100"){dx2.SelectedIndex=2;}
+			regkey.Close();
 			}
 			catch{dx2.SelectedIndex=0;
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine;
@@ -111,6 +114,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Settings");
 			regkey.SetValue("SampleRate","48000", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -141,6 +145,7 @@ namespace YouTool
 			if(regkey.GetValue("ReplStoreCacheSize").ToString()=="32768"){dx3.SelectedIndex=17;}
 			if(regkey.GetValue("ReplStoreCacheSize").ToString()=="65536"){dx3.SelectedIndex=18;}
 			if(regkey.GetValue("ReplStoreCacheSize").ToString()=="131072"){dx3.SelectedIndex=19;}
+			regkey.Close();
 			}
 			catch{dx3.SelectedIndex=0;
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine;
@@ -150,6 +155,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -163,6 +169,7 @@ namespace YouTool
 			if(regkey.GetValue("Bass").ToString()=="1"){dx4.SelectedIndex=2;}
 			if(regkey.GetValue("Bass").ToString()=="2"){dx4.SelectedIndex=3;}
 			if(regkey.GetValue("Bass").ToString()=="3"){dx4.SelectedIndex=4;}
+			regkey.Close();
 			}
 			catch{dx4.SelectedIndex=0;
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
@@ -170,6 +177,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Bass","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -188,6 +196,7 @@ namespace YouTool
 			if(regkey.GetValue("limit").ToString()=="32768"){dx5.SelectedIndex=6;}
 			if(regkey.GetValue("limit").ToString()=="65536"){dx5.SelectedIndex=7;}
 			if(regkey.GetValue("limit").ToString()=="131072"){dx5.SelectedIndex=8;}
+			regkey.Close();
 			}
 			catch{dx5.SelectedIndex=0;
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine;
@@ -196,6 +205,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Glyphcache");
 			regkey.SetValue("limit",0x00002000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -209,6 +219,7 @@ namespace YouTool
 			if(regkey.GetValue("Treble").ToString()=="1"){dx6.SelectedIndex=2;}
 			if(regkey.GetValue("Treble").ToString()=="2"){dx6.SelectedIndex=3;}
 			if(regkey.GetValue("Treble").ToString()=="3"){dx6.SelectedIndex=4;}
+			regkey.Close();
 			}
 			catch{dx6.SelectedIndex=0;
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
@@ -216,6 +227,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Treble","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -235,6 +247,7 @@ namespace YouTool
 			if(regkey.GetValue("QKeyLedTimeout").ToString()=="120"){dx7.SelectedIndex=8;}
 			if(regkey.GetValue("QKeyLedTimeout").ToString()=="300"){dx7.SelectedIndex=9;}
 			if(regkey.GetValue("QKeyLedTimeout").ToString()=="600"){dx7.SelectedIndex=10;}
+			regkey.Close();
 			}
 			catch{dx7.SelectedIndex=0;
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
@@ -242,6 +255,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout",0x0000000A, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -255,6 +269,7 @@ namespace YouTool
 			if(regkey.GetValue("3D").ToString()=="1"){dx8.SelectedIndex=2;}
 			if(regkey.GetValue("3D").ToString()=="2"){dx8.SelectedIndex=3;}
 			if(regkey.GetValue("3D").ToString()=="3"){dx8.SelectedIndex=4;}
+			regkey.Close();
 			}
 			catch{
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.CurrentUser;
@@ -262,6 +277,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("3D","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -283,6 +299,7 @@ namespace YouTool
 			if(regkey.GetValue("Layout").ToString()=="132121"){dx9.SelectedIndex=9;}
 			if(regkey.GetValue("Layout").ToString()=="197649"){dx9.SelectedIndex=10;}
 			if(regkey.GetValue("Layout").ToString()=="263177"){dx9.SelectedIndex=11;}
+			regkey.Close();
 			}
 			catch{
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine;
@@ -291,6 +308,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00020409, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -308,6 +326,7 @@ namespace YouTool
 			if(regkey.GetValue("BitPool").ToString()=="64"){dx10.SelectedIndex=3;}
 			if(regkey.GetValue("BitPool").ToString()=="48"){dx10.SelectedIndex=4;}
 			if(regkey.GetValue("BitPool").ToString()=="30"){dx10.SelectedIndex=5;}
+			regkey.Close();
 			}
 			catch{
 			Microsoft.Win32.RegistryKey regkey = Microsoft.Win32.Registry.LocalMachine;
@@ -318,6 +337,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Settings");
 			regkey.SetValue("BitPool",0x00000030, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 
 		}
@@ -579,6 +599,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -590,6 +611,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize","00000002", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -601,6 +623,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize","00000004", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -612,6 +635,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize","00000008", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -623,6 +647,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00000010, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -634,6 +659,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00000020, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -645,6 +671,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00000040, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -656,6 +683,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00000080, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -667,6 +695,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00000100, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -678,6 +707,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00000200, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -689,6 +719,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00000400, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -700,6 +731,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00000800, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -711,6 +743,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00001000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -722,6 +755,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00002000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -733,6 +767,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("FATFS");
 			regkey.SetValue("CacheSize",0x00004000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 			}
@@ -761,6 +796,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Settings");
 			regkey.SetValue("SampleRate",0x0000BB80, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -774,6 +810,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Settings");
 			regkey.SetValue("SampleRate",0x0000AC44, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 		}
@@ -788,6 +825,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -800,6 +838,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize","00000001", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -812,6 +851,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize","00000002", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -824,6 +864,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize","00000004", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -836,6 +877,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize","00000008", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -848,6 +890,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00000010, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -860,6 +903,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00000020, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -872,6 +916,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00000040, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -884,6 +929,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00000080, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -896,6 +942,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00000100, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -908,6 +955,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00000200, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -920,6 +968,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00000400, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -932,6 +981,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00000800, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -944,6 +994,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00001000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -956,6 +1007,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00002000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -968,6 +1020,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00004000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -980,6 +1033,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00008000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -992,6 +1046,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00010000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1004,6 +1059,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("fsreplxfilt");
 			regkey.SetValue("ReplStoreCacheSize",0x00020000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 			}
@@ -1033,6 +1089,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Bass","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1043,6 +1100,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Bass","00000001", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1053,6 +1111,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Bass","00000002", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1063,6 +1122,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Bass","00000003", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 			}
@@ -1078,6 +1138,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Glyphcache");
 			regkey.SetValue("limit",0x00000400, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1089,6 +1150,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Glyphcache");
 			regkey.SetValue("limit",0x00000800, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1100,6 +1162,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Glyphcache");
 			regkey.SetValue("limit",0x00001000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1111,6 +1174,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Glyphcache");
 			regkey.SetValue("limit",0x00002000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1122,6 +1186,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Glyphcache");
 			regkey.SetValue("limit",0x00004000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1133,6 +1198,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Glyphcache");
 			regkey.SetValue("limit",0x00008000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1144,6 +1210,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Glyphcache");
 			regkey.SetValue("limit",0x00010000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1155,6 +1222,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Glyphcache");
 			regkey.SetValue("limit",0x00020000, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 			}
@@ -1173,6 +1241,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Treble","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1183,6 +1252,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Treble","00000001", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1193,6 +1263,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Treble","00000002", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1203,6 +1274,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("Treble","00000003", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 			}
@@ -1217,6 +1289,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout","00000001", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1227,6 +1300,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout","00000002", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1237,6 +1311,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout","00000005", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1247,6 +1322,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout",0x0000000A, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1257,6 +1333,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout",0x0000000F, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1267,6 +1344,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout",0x0000001E, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1277,6 +1355,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout",0x0000003C, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1287,6 +1366,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout",0x00000078, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1297,6 +1377,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout",0x0000012C, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1307,6 +1388,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Backlight");
 			regkey.SetValue("QKeyLedTimeout",0x00000258, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 			}
@@ -1327,6 +1409,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("3D","0", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1337,6 +1420,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("3D","00000001", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1347,6 +1431,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("3D","00000002", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1357,6 +1442,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("AudioAdvContrl");
 			regkey.SetValue("3D","00000003", Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 			}
@@ -1372,6 +1458,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00020404, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1383,6 +1470,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00020407, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1394,6 +1482,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00020408, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1405,6 +1494,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00020409, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1416,6 +1506,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x0002040A, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1427,6 +1518,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x0002040C, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1438,6 +1530,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00020410, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1449,6 +1542,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00020414, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1460,6 +1554,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00020419, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1471,6 +1566,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00030411, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1482,6 +1578,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Qwerty");
 			regkey.SetValue("Layout",0x00040409, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 			}
@@ -1506,6 +1603,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Settings");
 			regkey.SetValue("BitPool",0x0000004C, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1519,6 +1617,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Settings");
 			regkey.SetValue("BitPool",0x00000046, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1532,6 +1631,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Settings");
 			regkey.SetValue("BitPool",0x00000040, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1545,6 +1645,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Settings");
 			regkey.SetValue("BitPool",0x00000030, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			else
 			{
@@ -1558,6 +1659,7 @@ namespace YouTool
 			regkey = regkey.CreateSubKey("Settings");
 			regkey.SetValue("BitPool",0x0000001E, Microsoft.Win32.RegistryValueKind.DWord);
 			regkey.Flush();
+			regkey.Close();
 			}
 			}
 			}
@@ -2223,6 +2325,7 @@ namespace YouTool
 			if(regkey.GetValue("LNG").ToString()=="2"){SCLNG();}
 			if(regkey.GetValue("LNG").ToString()!="2"&&regkey.GetValue("LNG").ToString()!="6"){HKLNG();}
 			if(regkey.GetValue("LNG").ToString()=="6"){ENLNG();}
+			regkey.Close();
 			}
 			catch
 			{SaveLNG();HKLNG();}
@@ -2233,6 +2336,7 @@ namespace YouTool
 			Microsoft.Win32.RegistryKey reg = regkey.CreateSubKey("Software\\DALVOTEC.Com");
 			reg.SetValue("LNG","4", Microsoft.Win32.RegistryValueKind.DWord);
 			reg.Flush();
+			reg.Close();
 		}
 
 		private void menuItem3_Click(object sender, System.EventArgs e)

@@ -206,6 +206,7 @@ namespace YouTool
 				{ HKLNG();}
 				if(key.GetValue("LNG").ToString()=="6")
 				{ ENLNG();}
+				key.Close();
 			}
 			catch
 			{
@@ -219,6 +220,7 @@ namespace YouTool
 			RegistryKey key=Registry.LocalMachine.CreateSubKey(@"Software\DALVOTEC.Com");
 			key.SetValue("LNG",LNG,RegistryValueKind.DWord);
 			key.Flush();
+			key.Close();
 		}
 
 		public void SCLNG()
